@@ -1,0 +1,52 @@
+using System;
+using System.Windows.Forms;
+
+namespace SPaie
+{
+    public partial class frmMain02Fr : Form
+    {
+        public frmMain02Fr()
+        {
+            InitializeComponent();
+        }
+
+        private void frmMain02Fr_Load(object sender, EventArgs e)
+        {
+            // Program.exercice holds the current year as a four-digit string.
+            Program.exercice = DateTime.Now.Year.ToString();
+        }
+
+        /// <summary>
+        /// Shows one embedded form at a time in TP01. TopLevel must be false before a Form can be
+        /// added as a child control.
+        /// </summary>
+        public void addForm(Form f)
+        {
+            TP01.Controls.Clear();
+            f.TopLevel = false;
+            f.FormBorderStyle = FormBorderStyle.None;
+            f.AutoScaleMode = AutoScaleMode.Dpi;
+            // After the Clear above, this check is always true.
+            if (!TP01.Controls.Contains(f))
+            {
+                TP01.Controls.Add(f);
+                f.Dock = DockStyle.Fill;
+                f.Show();
+                TP01.Text = f.Text;
+                this.Refresh();
+            }
+            this.Refresh();
+        }
+
+        private void btnEmploye_Click(object sender, EventArgs e)
+        {
+            minFichePaieFr.frmListeEmployeMiniFr af = new minFichePaieFr.frmListeEmployeMiniFr();
+            addForm(af);
+        }
+
+        private void btnRubriques_Click(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
