@@ -48,6 +48,7 @@ namespace SPaie
             this.btnPaie.TabIndex = 0;
             this.btnPaie.Text = "Paies";
             this.btnPaie.UseVisualStyleBackColor = true;
+            this.btnPaie.Click += new System.EventHandler(this.btnPaie_Click);
             // 
             // btnRubriques
             // 
@@ -71,6 +72,7 @@ namespace SPaie
             this.btnParametrage.TabIndex = 0;
             this.btnParametrage.Text = "Paramétrage";
             this.btnParametrage.UseVisualStyleBackColor = true;
+            this.btnParametrage.Click += new System.EventHandler(this.btnParametrage_Click);
             // 
             // panel1
             // 

@@ -46,7 +46,20 @@ namespace SPaie
 
         private void btnRubriques_Click(object sender, EventArgs e)
         {
+            minFichePaieFr.frmRUBRIQUE af = new minFichePaieFr.frmRUBRIQUE();
+            addForm(af);
+        }
 
+        private void btnPaie_Click(object sender, EventArgs e)
+        {
+            frmAnnulerCalcul af = new frmAnnulerCalcul();
+            addForm(af);
+        }
+
+        private void btnParametrage_Click(object sender, EventArgs e)
+        {
+            frmExporterXML af = new frmExporterXML();
+            addForm(af);
         }
     }
 }

@@ -297,12 +297,15 @@ namespace SPaie
             * pour causer le fameux message: Le fichier est in...
             */
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(workSheet);//!!!!!!
+            if (System.Runtime.InteropServices.Marshal.IsComObject(workSheet))
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(workSheet);//!!!!!!
             workSheet = null;
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(workBook);//!!!!!!
+            if (System.Runtime.InteropServices.Marshal.IsComObject(workBook))
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(workBook);//!!!!!!
             workBook = null;
             xlapp.Quit();
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(xlapp);//!!!!!!
+            if (System.Runtime.InteropServices.Marshal.IsComObject(xlapp))
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlapp);//!!!!!!
             xlapp = null;
             // Collect, wait, collect again finalizes the COM wrappers never held in variables,
             // such as Workbooks, Cells and Range. The Excel process can exit only once those are

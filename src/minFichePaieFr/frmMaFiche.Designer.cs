@@ -58,6 +58,7 @@ namespace SPaie.minFichePaieFr
             this.gbAffichage = new System.Windows.Forms.GroupBox();
             this.chbAfficherAuto = new System.Windows.Forms.CheckBox();
             this.btnAcualiserER = new System.Windows.Forms.Button();
+            this.btnVerifierChorence = new System.Windows.Forms.Button();
             this.btnDesigneBult2 = new System.Windows.Forms.Button();
             this.gbAffecter = new System.Windows.Forms.GroupBox();
             this.btnAjouterER = new System.Windows.Forms.Button();
@@ -574,6 +575,7 @@ namespace SPaie.minFichePaieFr
             // 
             this.gbAffichage.Controls.Add(this.chbAfficherAuto);
             this.gbAffichage.Controls.Add(this.btnAcualiserER);
+            this.gbAffichage.Controls.Add(this.btnVerifierChorence);
             this.gbAffichage.Controls.Add(this.btnDesigneBult2);
             this.gbAffichage.Dock = System.Windows.Forms.DockStyle.Top;
             this.gbAffichage.Location = new System.Drawing.Point(0, 127);
@@ -612,6 +614,18 @@ namespace SPaie.minFichePaieFr
             this.btnAcualiserER.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnAcualiserER.UseVisualStyleBackColor = false;
             this.btnAcualiserER.Click += new System.EventHandler(this.btnAcualiserER_Click_1);
+            // 
+            // btnVerifierChorence
+            // 
+            this.btnVerifierChorence.BackColor = System.Drawing.Color.White;
+            this.btnVerifierChorence.Location = new System.Drawing.Point(132, 25);
+            this.btnVerifierChorence.Margin = new System.Windows.Forms.Padding(4);
+            this.btnVerifierChorence.Name = "btnVerifierChorence";
+            this.btnVerifierChorence.Size = new System.Drawing.Size(104, 34);
+            this.btnVerifierChorence.TabIndex = 16;
+            this.btnVerifierChorence.Text = "Vérifier";
+            this.btnVerifierChorence.UseVisualStyleBackColor = false;
+            this.btnVerifierChorence.Click += new System.EventHandler(this.btnVerifierChorence_Click);
             // 
             // btnDesigneBult2
             // 
@@ -945,6 +959,7 @@ namespace SPaie.minFichePaieFr
         private System.Windows.Forms.CheckBox chbAfficherAuto;
         public System.Windows.Forms.ComboBox cbbdesPeriode;
         private System.Windows.Forms.Button btnAcualiserER;
+        private System.Windows.Forms.Button btnVerifierChorence;
         private System.Windows.Forms.Button btnDesigneBult2;
         private System.Windows.Forms.Button btnImprimerBultin2;
         public System.Windows.Forms.DataGridView DGRubEmpl;

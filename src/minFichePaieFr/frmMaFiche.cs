@@ -1,5 +1,4 @@
 using FastReport;
-using SPaie.NewReports;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -350,7 +349,7 @@ namespace SPaie.minFichePaieFr
 
         private void btnParametrage_Click(object sender, EventArgs e)
         {
-            frmSociete frm = new frmSociete();
+            frmParamSociete frm = new frmParamSociete();
             frm.ShowDialog();
         }
 
@@ -433,7 +432,7 @@ namespace SPaie.minFichePaieFr
 
         private void button1_Click(object sender, EventArgs e)
         {
-            frmMain frm = new frmMain();
+            frmMain02Fr frm = new frmMain02Fr();
             frm.ShowDialog();
         }
 

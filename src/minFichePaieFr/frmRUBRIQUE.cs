@@ -1,0 +1,51 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+
+namespace SPaie.minFichePaieFr
+{
+    public partial class frmRUBRIQUE : Form
+    {
+        MySqlDataAdapter da;
+        MySqlCommandBuilder cb;
+        DataTable dt;
+        public frmRUBRIQUE()
+        {
+            InitializeComponent();
+        }
+
+        private void frmRUBRIQUE_Load(object sender, EventArgs e)
+        {
+            da = new MySqlDataAdapter("select * from Rubrique order by ORDRE, libRubrique", Program.D.con);
+            cb = new MySqlCommandBuilder(da);
+            da.RowUpdated += da_RowUpdated;
+            dt = new DataTable();
+            da.Fill(dt);
+            DGRubrique.DataSource = dt;
+            DGRubrique.Columns["idrubrique"].Visible = false;
+        }
+
+        /// <summary>
+        /// La cellule en cours d'édition est validée avant l'envoi des ajouts, modifications et
+        /// suppressions à la table Rubrique. Sur la ligne de saisie d'une nouvelle rubrique, la
+        /// valeur est seulement validée : sous Mono, EndEdit y échoue.
+        /// </summary>
+        private void btnEnregistrer_Click(object sender, EventArgs e)
+        {
+            if (DGRubrique.CurrentCellAddress.Y == DGRubrique.NewRowIndex)
+                DGRubrique.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            else
+                DGRubrique.EndEdit();
+            BindingContext[dt].EndCurrentEdit();
+            da.Update(dt);
+        }
+
+        // Une ligne ajoutée reçoit son id, pour pouvoir être modifiée ou supprimée ensuite.
+        private void da_RowUpdated(object sender, MySqlRowUpdatedEventArgs e)
+        {
+            if (e.StatementType == StatementType.Insert)
+                e.Row["idrubrique"] = e.Command.LastInsertedId;
+        }
+    }
+}
