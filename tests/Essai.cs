@@ -19,13 +19,24 @@ namespace SPaie.Tests
     {
         public static readonly BindingFlags Tout = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
+        /// <summary>
+        /// Sous dotnet test, le dossier du programme (Application.StartupPath) est celui de l'hôte
+        /// de test : on y copie les fichiers livrés à côté de maFiche.exe.
+        /// </summary>
         protected Essai()
         {
+            foreach (string f in new[] { "spaieInfo.st1", "dosDemo/bdd.st1", "etats/net/BultinVisual.frx" })
+            {
+                string dest = Path.Combine(Application.StartupPath, f);
+                Directory.CreateDirectory(Path.GetDirectoryName(dest));
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, f), dest, true);
+            }
             using (MySqlConnection c = new MySqlConnection("server=127.0.0.1;Port=3306;User ID=root;Password="))
             {
                 c.Open();
                 new MySqlCommand("drop database if exists spaieInfo; drop database if exists spaiedemo", c).ExecuteNonQuery();
             }
+            MySqlConnection.ClearAllPools();
             File.Delete(Path.Combine(Application.StartupPath, "demarage.txt"));
             Program.Demarrer();
         }
@@ -43,6 +54,28 @@ namespace SPaie.Tests
         public static object Appeler(object o, string methode, params object[] args)
         {
             return o.GetType().GetMethod(methode, Tout).Invoke(o, args);
+        }
+
+        public static minFichePaieFr.frmMaFiche Fiche()
+        {
+            minFichePaieFr.frmMaFiche f = new minFichePaieFr.frmMaFiche();
+            f.Show();
+            return f;
+        }
+
+        public static string Nombre(Form f, string champ)
+        {
+            return Champ<myNumTxt>(f, champ).Value;
+        }
+
+        public static string Bulletin(Form f)
+        {
+            return Champ<Control>(f, "PC1").Text.Replace('\u00a0', ' ');
+        }
+
+        public static void Cliquer(Form f, string bouton)
+        {
+            Champ<Button>(f, bouton).PerformClick();
         }
 
         public static string Valeur(string sql)
