@@ -103,7 +103,7 @@ namespace SPaie.Tests
                         f.DialogResult = reponse;
                     }
                     else if (dialogue != null)
-                        dialogue(f);
+                        f.BeginInvoke(dialogue, f);
                 }
             };
             minuterie.Start();
