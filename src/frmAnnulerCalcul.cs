@@ -127,13 +127,13 @@ namespace SPaie
                 {
                     nbrPers = Program.D.getValue("select count(libRubrique)   from ArchiveDetail  as A left join Employe as E on A.idEmploye = E.idEmploye where desPeriode = '" + Echapper(cbbPeriode.Text) + "' and libRubrique = '020' and desiSTRUCTURE = '" + Echapper(cbbdesiSTRUCTURE.Text) + "'");
                     Program.D.RemplirList("select distinct(A.idEmploye)  from ArchiveDetail as A left join Employe as E on A.idEmploye = E.idEmploye where desPeriode = '" + Echapper(cbbPeriode.Text) + "' and desiSTRUCTURE = '" + Echapper(cbbdesiSTRUCTURE.Text) + "' order by A.idEmploye", listID);
-                    Program.D.RemplirList("select distinct(E.Matricule),idEmploye  from ArchiveDetail as A left join Employe as E on A.idEmploye = E.idEmploye where desPeriode = '" + Echapper(cbbPeriode.Text) + "' and desiSTRUCTURE = '" + Echapper(cbbdesiSTRUCTURE.Text) + "' order by A.idEmploye", listMat);
+                    Program.D.RemplirList("select distinct(E.Matricule),A.idEmploye  from ArchiveDetail as A left join Employe as E on A.idEmploye = E.idEmploye where desPeriode = '" + Echapper(cbbPeriode.Text) + "' and desiSTRUCTURE = '" + Echapper(cbbdesiSTRUCTURE.Text) + "' order by A.idEmploye", listMat);
                 }
                 else if (rbParunite.Checked)
                 {
                     nbrPers = Program.D.getValue("select count(libRubrique)   from ArchiveDetail  as A left join Employe as E on A.idEmploye = E.idEmploye where desPeriode = '" + Echapper(cbbPeriode.Text) + "' and libRubrique = '020' and desunite = '" + Echapper(cbbdesunite.Text) + "'");
                     Program.D.RemplirList("select distinct(A.idEmploye)  from ArchiveDetail as A left join Employe as E on A.idEmploye = E.idEmploye where desPeriode = '" + Echapper(cbbPeriode.Text) + "' and desunite = '" + Echapper(cbbdesunite.Text) + "' order by A.idEmploye", listID);
-                    Program.D.RemplirList("select distinct(E.Matricule),idEmploye  from ArchiveDetail as A left join Employe as E on A.idEmploye = E.idEmploye where desPeriode = '" + Echapper(cbbPeriode.Text) + "' and desunite = '" + Echapper(cbbdesunite.Text) + "' order by A.idEmploye", listMat);
+                    Program.D.RemplirList("select distinct(E.Matricule),A.idEmploye  from ArchiveDetail as A left join Employe as E on A.idEmploye = E.idEmploye where desPeriode = '" + Echapper(cbbPeriode.Text) + "' and desunite = '" + Echapper(cbbdesunite.Text) + "' order by A.idEmploye", listMat);
                 }
                 for (int i = 0; i < listID.Count; i++)
                 {
