@@ -111,7 +111,7 @@ namespace SPaie
             this.AcceptButton = this.btnConnecter;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(314, 180);
+            this.ClientSize = new System.Drawing.Size(314, 200);
             this.ControlBox = false;
             this.Controls.Add(this.btnAnnuler);
             this.Controls.Add(this.btnConnecter);
