@@ -1,4 +1,3 @@
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -13,15 +12,15 @@ namespace SPaie.Tests
             var f = Fiche();
             Ecran(() => Cliquer(f, "btnRubriques"), dialogue: d =>
             {
-                var t = (DataTable)Champ<DataGridView>(d, "DGRubrique").DataSource;
-                DataRow r = t.NewRow();
-                r["libRubrique"] = "150"; r["ABREVIATION"] = "PRA"; r["desRubrique"] = "Prime automatique";
-                r["Base"] = "1000"; r["Taux"] = "1"; r["typeInsertion"] = "AUTOMATIQUE"; r["typeRubrique"] = "GAIN";
-                r["cotisable"] = 1; r["imposable"] = 1; r["intermediare"] = 0; r["AFFICHEBULLETIN"] = 1; r["ORDRE"] = 8;
-                t.Rows.Add(r);
+                var grille = Champ<DataGridView>(d, "DGRubrique");
+                Cliquer(d, "btnNouveau");
+                string[] valeurs = { "150", "PRA", "Prime automatique", "1000", "1", "AUTOMATIQUE", "GAIN", "1", "1", "0", "1", "8" };
+                for (int i = 0; i < valeurs.Length; i++)
+                    grille.CurrentRow.Cells[grille.CurrentCell.ColumnIndex + i].Value = valeurs[i];
                 Cliquer(d, "btnEnregistrer");
                 d.Close();
             });
+            Assert.Equal("0", Valeur("select count(*) from Rubrique where libRubrique is null"));
             Cliquer(f, "btnAcualiserER");
             Assert.Equal("46000,00", Nombre(f, "txtGain"));
             Assert.Equal("41860,00", Nombre(f, "txtNetPayer"));

@@ -39,14 +39,19 @@ namespace SPaie.Tests
                 var t = (DataTable)grille.DataSource;
                 t.Rows[1]["nom"] = "HADDAD-BEY";
                 t.Rows[2].Delete();
-                t.Rows.Add(null, "E004", "SAIDI", "Amel", "30000,00");
+                Cliquer(d, "btnNouveau");
+                grille.CurrentCell.Value = "E004";
+                grille.CurrentRow.Cells["nom"].Value = "SAIDI";
+                grille.CurrentRow.Cells["prenom"].Value = "Amel";
+                grille.CurrentRow.Cells["SBASS"].Value = "30000,00";
                 Cliquer(d, "btnEnregistrer");
                 grille = Champ<DataGridView>(d, "DGEmploye");
                 int ligne = grille.Rows.Cast<DataGridViewRow>().First(r => "E004".Equals(r.Cells["matricule"].Value)).Index;
                 Appeler(d, "DGEmploye_CellDoubleClick", grille, new DataGridViewCellEventArgs(1, ligne));
             });
             Assert.Equal("HADDAD-BEY", Valeur("select nom from Employe where matricule = 'E002'"));
-            Assert.Equal("0", Valeur("select count(*) from Employe where matricule = 'E003'"));
+            Assert.Equal("0", Valeur("select count(*) from Employe where matricule = 'E003' or matricule is null"));
+            Assert.Equal("30", Valeur("select NbrJourMois from Employe where matricule = 'E004'"));
             Assert.Equal(3, f.cbbdesEmploye.Items.Count);
             Assert.Equal("SAIDI", Champ<TextBox>(f, "txtNom").Text);
         }

@@ -16,6 +16,7 @@ namespace SPaie.minFichePaieFr
         private void InitializeComponent()
         {
             this.btnEnregistrer = new System.Windows.Forms.Button();
+            this.btnNouveau = new System.Windows.Forms.Button();
             this.DGEmploye = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.DGEmploye)).BeginInit();
             this.SuspendLayout();
@@ -30,8 +31,19 @@ namespace SPaie.minFichePaieFr
             this.btnEnregistrer.Text = "Enregistrer";
             this.btnEnregistrer.Click += new System.EventHandler(this.btnEnregistrer_Click);
             // 
+            // btnNouveau
+            // 
+            this.btnNouveau.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
+            this.btnNouveau.Location = new System.Drawing.Point(146, 9);
+            this.btnNouveau.Name = "btnNouveau";
+            this.btnNouveau.Size = new System.Drawing.Size(128, 36);
+            this.btnNouveau.TabIndex = 2;
+            this.btnNouveau.Text = "Nouveau";
+            this.btnNouveau.Click += new System.EventHandler(this.btnNouveau_Click);
+            // 
             // DGEmploye
             // 
+            this.DGEmploye.AllowUserToAddRows = false;
             this.DGEmploye.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.DGEmploye.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.DGEmploye.Location = new System.Drawing.Point(12, 53);
@@ -48,6 +60,7 @@ namespace SPaie.minFichePaieFr
             this.ClientSize = new System.Drawing.Size(984, 545);
             this.Controls.Add(this.DGEmploye);
             this.Controls.Add(this.btnEnregistrer);
+            this.Controls.Add(this.btnNouveau);
             this.Name = "frmListeEmployeMiniFr";
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -59,6 +72,7 @@ namespace SPaie.minFichePaieFr
         }
 
         private System.Windows.Forms.Button btnEnregistrer;
+        private System.Windows.Forms.Button btnNouveau;
         private System.Windows.Forms.DataGridView DGEmploye;
     }
 }

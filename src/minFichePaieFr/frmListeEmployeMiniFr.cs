@@ -44,6 +44,14 @@ namespace SPaie.minFichePaieFr
             DGEmploye.Columns["idEmploye"].Visible = false;
         }
 
+        // The new row is added to the table; typing starts on its first visible cell.
+        private void btnNouveau_Click(object sender, EventArgs e)
+        {
+            dt.Rows.Add(dt.NewRow());
+            DGEmploye.Focus();
+            DGEmploye.CurrentCell = DGEmploye["matricule", DGEmploye.Rows.Count - 1];
+        }
+
         private void btnEnregistrer_Click(object sender, EventArgs e)
         {
             DGEmploye.EndEdit();

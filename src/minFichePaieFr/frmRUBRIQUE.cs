@@ -26,17 +26,21 @@ namespace SPaie.minFichePaieFr
             DGRubrique.Columns["idrubrique"].Visible = false;
         }
 
+        // La nouvelle rubrique est ajoutée à la table ; la saisie commence sur sa première cellule visible.
+        private void btnNouveau_Click(object sender, EventArgs e)
+        {
+            dt.Rows.Add(dt.NewRow());
+            DGRubrique.Focus();
+            DGRubrique.CurrentCell = DGRubrique["libRubrique", DGRubrique.Rows.Count - 1];
+        }
+
         /// <summary>
         /// La cellule en cours d'édition est validée avant l'envoi des ajouts, modifications et
-        /// suppressions à la table Rubrique. Sur la ligne de saisie d'une nouvelle rubrique, la
-        /// valeur est seulement validée : sous Mono, EndEdit y échoue.
+        /// suppressions à la table Rubrique.
         /// </summary>
         private void btnEnregistrer_Click(object sender, EventArgs e)
         {
-            if (DGRubrique.CurrentCellAddress.Y == DGRubrique.NewRowIndex)
-                DGRubrique.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            else
-                DGRubrique.EndEdit();
+            DGRubrique.EndEdit();
             BindingContext[dt].EndCurrentEdit();
             da.Update(dt);
         }
