@@ -86,7 +86,6 @@ namespace SPaie
         }
         private void LoadCombo()
         {
-            Program.D.loadCombo2(cbbEmploye, "select MATRICULE,concat(nom,' ',prenom) as LEmploye from Employe where Sortie = 0 and dateRecrutment <= '" + Program.D.toUsDate(Program.D.getDateFromPriode(cbbPeriode.Text, "UP")) + "'", "LEmploye");
             Program.D.loadCombo(cbbdesiSTRUCTURE);
             Program.D.loadCombo(cbbdesunite, "select desunite from unite");
             for (int i = 1; i <= 12; i++)
@@ -101,6 +100,8 @@ namespace SPaie
                 cbbPeriode.Text = DateTime.Now.Month + "/" + Program.exercice.Substring(2, 2);
             else
                 cbbPeriode.Text = "0" + DateTime.Now.Month + "/" + Program.exercice.Substring(2, 2);
+            // The employee list is filtered on the period, so it is filled once the period is set.
+            Program.D.loadCombo2(cbbEmploye, "select MATRICULE,concat(nom,' ',prenom) as LEmploye from Employe where Sortie = 0 and dateRecrutment <= '" + Program.D.toUsDate(Program.D.getDateFromPriode(cbbPeriode.Text, "UP")) + "'", "LEmploye");
         }
         private void AnnulerPaie()
         {
@@ -135,12 +136,15 @@ namespace SPaie
                     Program.D.RemplirList("select distinct(A.idEmploye)  from ArchiveDetail as A left join Employe as E on A.idEmploye = E.idEmploye where desPeriode = '" + Echapper(cbbPeriode.Text) + "' and desunite = '" + Echapper(cbbdesunite.Text) + "' order by A.idEmploye", listID);
                     Program.D.RemplirList("select distinct(E.Matricule),A.idEmploye  from ArchiveDetail as A left join Employe as E on A.idEmploye = E.idEmploye where desPeriode = '" + Echapper(cbbPeriode.Text) + "' and desunite = '" + Echapper(cbbdesunite.Text) + "' order by A.idEmploye", listMat);
                 }
+                // The deletions of all employees form one transaction: a failure cancels none.
+                Program.D.ExecuterReq("start transaction");
                 for (int i = 0; i < listID.Count; i++)
                 {
                     Program.D.ExecuterReq("delete from ArchiveDetail where idEmploye = " + listID[i] + " and desPeriode = '" + Echapper(cbbPeriode.Text) + "'");
                     Program.D.ExecuterReq("delete from Archive where idEmploye = " + listID[i] + " and desPeriode = '" + Echapper(cbbPeriode.Text) + "'");
                     Program.D.ExecuterReq("delete from Conge where Matricule = '" + Echapper(listMat[i]) + "' and  desPeriode = '" + Echapper(cbbPeriode.Text) + "'");
                 }
+                Program.D.ExecuterReq("commit");
                 MessageBox.Show(nbrPers + " paies a été annulées avec succès");
 
 
@@ -148,6 +152,8 @@ namespace SPaie
             catch (Exception e)
             {
                 Program.writeLog(e.Message + "||  ||" + Program.D.cd.CommandText);
+                Program.D.ExecuterReq1("rollback");
+                MessageBox.Show("Aucune paie n'a été annulée" + '\n' + e.Message);
             }
         }
         private bool isArchiveExist()

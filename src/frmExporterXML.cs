@@ -36,9 +36,9 @@ namespace SPaie
             catch
             {
                 MessageBox.Show("Probleme de transfer de la base de données");
+                return;
             }
 
-            // The catch does not return, so this message follows the error message too.
             MessageBox.Show("Operation terminée");
         }
 
@@ -58,6 +58,7 @@ namespace SPaie
             catch
             {
                 MessageBox.Show("Probleme de transfer de la base de données");
+                return;
             }
 
             MessageBox.Show("Operation terminée");

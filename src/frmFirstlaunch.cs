@@ -167,6 +167,7 @@ namespace SPaie
                             // honours it because UseShellExecute defaults to true.
                             monp.StartInfo.Verb = "runas";
                             monp.Start();
+                            System.Threading.Thread.Sleep(5000);
                         }
                         catch (Exception err)
                         {
@@ -220,6 +221,8 @@ namespace SPaie
                     monp = new Process();
                     monp.StartInfo.FileName = strFile;
                     monp.Start();
+                    // mysqld needs a few seconds before it accepts connections.
+                    System.Threading.Thread.Sleep(5000);
                     existe = "1";
                 }
                 catch (Exception err)
@@ -239,6 +242,7 @@ namespace SPaie
                     monp = new Process();
                     monp.StartInfo.FileName = strFile;
                     monp.Start();
+                    System.Threading.Thread.Sleep(5000);
                 }
                 catch (Exception err)
                 {
@@ -437,6 +441,8 @@ namespace SPaie
                 catch (Exception err)
                 {
                     Program.writeLog("Erreur Creation BDD_DEMO : " + err.Message);
+                    // D2 may still target the settings database: the prefix check below is skipped.
+                    return;
                 }
 
                 // If debut reads as "0", the prefix table is dropped and recreated empty with the

@@ -17,11 +17,12 @@ namespace SPaie
         }
 
         /// <summary>
-        /// Shows one embedded form at a time in TP01. TopLevel must be false before a Form can be
-        /// added as a child control.
+        /// Shows one embedded form at a time in TP01; the form shown before is disposed. TopLevel
+        /// must be false before a Form can be added as a child control.
         /// </summary>
         public void addForm(Form f)
         {
+            while (TP01.Controls.Count > 0) TP01.Controls[0].Dispose();
             TP01.Controls.Clear();
             f.TopLevel = false;
             f.FormBorderStyle = FormBorderStyle.None;

@@ -139,6 +139,7 @@ namespace SPaie
             Microsoft.VisualBasic.FileSystem.FileClose(new int[] { 1 });
 
             TextToExcel(pFileName, pFullPath_toExport,nameSheet);
+            System.IO.File.Delete(pFileName);
         }
 
         public void Req2Excel(string dtReq, string pFullPath_toExport,string nameSheet)
@@ -218,6 +219,7 @@ namespace SPaie
             Microsoft.VisualBasic.FileSystem.FileClose(new int[] { 1 });
 
             TextToExcel(pFileName, pFullPath_toExport, nameSheet);
+            System.IO.File.Delete(pFileName);
         }
 
         //*********************************************
@@ -243,8 +245,8 @@ namespace SPaie
              * je passe le format régional ce que la fonction puisse tourner
              * sans problème*/
             CultureInfo AncienCulture = Thread.CurrentThread.CurrentCulture;
-            // Excel is driven under en-US, and the caller's culture is put back only after the
-            // workbook is saved and released.
+            // Excel is driven under en-US, and the caller's culture is put back once the
+            // workbook is released, whether the export succeeded or failed.
             Thread.CurrentThread.CurrentCulture
                 = CultureInfo.CreateSpecificCulture("en-US");
 
@@ -262,61 +264,66 @@ namespace SPaie
 
             //Mettre le contenu du workbook dans une variable workSheet
             Worksheet workSheet = (Worksheet)workBook.ActiveSheet;
-            // Excel rejects sheet names that break its naming rules (over 31 characters or
-            // reserved characters) and throws here.
-            workSheet.Name = nameSheet;
             try
             {
-                // The range runs from A1 to the used size. With no data rows, it covers only the
-                // header row.
-                workSheet.get_Range(workSheet.Cells[1, 1], workSheet.Cells[workSheet.UsedRange.Rows.Count, workSheet.UsedRange.Columns.Count]).AutoFormat(XlRangeAutoFormat.xlRangeAutoFormatClassic1, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+                // Excel rejects sheet names that break its naming rules (over 31 characters or
+                // reserved characters) and throws here; the finally below still closes Excel.
+                workSheet.Name = nameSheet;
+                try
+                {
+                    // The range runs from A1 to the used size. With no data rows, it covers only the
+                    // header row.
+                    workSheet.get_Range(workSheet.Cells[1, 1], workSheet.Cells[workSheet.UsedRange.Rows.Count, workSheet.UsedRange.Columns.Count]).AutoFormat(XlRangeAutoFormat.xlRangeAutoFormatClassic1, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+                }
+                catch
+                {
+                    workSheet.get_Range(workSheet.Cells[1, 1], workSheet.Cells[workSheet.UsedRange.Rows.Count, workSheet.UsedRange.Columns.Count]);
+
+                }
+                string tempFile = System.IO.Path.GetTempFileName();
+                pFileName = (tempFile.Replace("tmp", "xls"));
+                System.IO.File.Delete(pFileName);
+                System.IO.File.Delete(tempFile);
+                // The existing target is removed first so SaveAs does not stop on Excel's overwrite
+                // prompt.
+                if (System.IO.File.Exists(pFullPath_toExport))
+                {
+                    System.IO.File.Delete(pFullPath_toExport);
+                }
+                xlapp.ActiveWorkbook.SaveAs(pFullPath_toExport, 1,
+                    null, null, null, null, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, null, null,
+                    null, null, null);
             }
-            catch
+            finally
             {
-                workSheet.get_Range(workSheet.Cells[1, 1], workSheet.Cells[workSheet.UsedRange.Rows.Count, workSheet.UsedRange.Columns.Count]);
+                xlapp.Workbooks.Close();
 
+                /* Cette commande permet de libérer une ressource
+                * dans la mémoire depuis ce pointeur
+                * si non le fichier excel reste ouvert en mémoire
+                * pour causer le fameux message: Le fichier est in...
+                */
+
+                if (System.Runtime.InteropServices.Marshal.IsComObject(workSheet))
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(workSheet);//!!!!!!
+                workSheet = null;
+                if (System.Runtime.InteropServices.Marshal.IsComObject(workBook))
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(workBook);//!!!!!!
+                workBook = null;
+                xlapp.Quit();
+                if (System.Runtime.InteropServices.Marshal.IsComObject(xlapp))
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlapp);//!!!!!!
+                xlapp = null;
+                // Collect, wait, collect again finalizes the COM wrappers never held in variables,
+                // such as Workbooks, Cells and Range. The Excel process can exit only once those are
+                // gone.
+                GC.Collect();//!!!!!!
+                GC.WaitForPendingFinalizers();//!!!!!!
+                GC.Collect();//!!!!!!
+
+                // Apres l'opération, on revient sur le format culture d'origine.
+                Thread.CurrentThread.CurrentCulture = AncienCulture;
             }
-            string tempFile = System.IO.Path.GetTempFileName();
-            pFileName = (tempFile.Replace("tmp", "xls"));
-            System.IO.File.Delete(pFileName);
-            // The existing target is removed first so SaveAs does not stop on Excel's overwrite
-            // prompt.
-            if (System.IO.File.Exists(pFullPath_toExport))
-            {
-                System.IO.File.Delete(pFullPath_toExport);
-            }
-            xlapp.ActiveWorkbook.SaveAs(pFullPath_toExport, 1,
-                null, null, null, null, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, null, null,
-                null, null, null);
-
-            xlapp.Workbooks.Close();
-
-            /* Cette commande permet de libérer une ressource
-            * dans la mémoire depuis ce pointeur
-            * si non le fichier excel reste ouvert en mémoire
-            * pour causer le fameux message: Le fichier est in...
-            */
-
-            if (System.Runtime.InteropServices.Marshal.IsComObject(workSheet))
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(workSheet);//!!!!!!
-            workSheet = null;
-            if (System.Runtime.InteropServices.Marshal.IsComObject(workBook))
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(workBook);//!!!!!!
-            workBook = null;
-            xlapp.Quit();
-            if (System.Runtime.InteropServices.Marshal.IsComObject(xlapp))
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlapp);//!!!!!!
-            xlapp = null;
-            // Collect, wait, collect again finalizes the COM wrappers never held in variables,
-            // such as Workbooks, Cells and Range. The Excel process can exit only once those are
-            // gone.
-            GC.Collect();//!!!!!!
-            GC.WaitForPendingFinalizers();//!!!!!!
-            GC.Collect();//!!!!!!
-
-            // Apres l'opération, on revient sur le format culture d'origine.
-            Thread.CurrentThread.CurrentCulture = AncienCulture;
-
 
         }
         //Fonction locale

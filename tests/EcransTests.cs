@@ -109,6 +109,12 @@ namespace SPaie.Tests
             Assert.Equal("0", Valeur("select count(*) from ArchiveDetail where desPeriode = '" + periode + "'"));
             Champ<RadioButton>(f, "RDBTous").Checked = true;
             Assert.Equal(new[] { "La paie est inéxistante" }, Ecran(() => Cliquer(f, "btnAnnulerPaie")));
+
+            for (int id = 1; id <= 3; id++)
+                Program.D.CalculerPaieNew(Program.D.getLigne("select * from Employe where idEmploye = @p0", id), periode, "-1", "L" + id);
+            Program.D.ExecuterReq("drop table Conge");
+            Assert.StartsWith("Aucune paie n'a été annulée", Ecran(() => Cliquer(f, "btnAnnulerPaie")).Single());
+            Assert.Equal("3", Valeur("select count(*) from Archive where desPeriode = '" + periode + "'"));
         }
     }
 }

@@ -67,6 +67,14 @@ namespace SPaie.Tests
             var f = Fiche();
             Assert.Equal(new[] { "Veuillez choisir un rubrique dans la liste" }, Ecran(() => Cliquer(f, "btnSupprimerER")));
 
+            // 020, automatique : son id de rubrique (1) n'est pas une ligne de l'employé.
+            Champ<CheckBox>(f, "chbAfficherAuto").Checked = true;
+            Cliquer(f, "btnAcualiserER");
+            f.DGRubEmpl.CurrentCell = f.DGRubEmpl["desRubrique", 0];
+            Assert.Equal(new[] { "Veuillez choisir un rubrique dans la liste" }, Ecran(() => Cliquer(f, "btnSupprimerER")));
+            Champ<CheckBox>(f, "chbAfficherAuto").Checked = false;
+            Cliquer(f, "btnAcualiserER");
+
             f.DGRubEmpl.CurrentCell = f.DGRubEmpl["desRubrique", 0];
             Assert.Equal(new[] { "Voulez-vous vraiment supprimer ?" }, Ecran(() => Cliquer(f, "btnSupprimerER"), DialogResult.No));
             Assert.Equal("1", Valeur("select count(*) from Employe_Rubrique where idEmploye = 1"));

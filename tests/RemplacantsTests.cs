@@ -56,6 +56,8 @@ namespace SPaie.Tests
             grille.Columns["nom"].HeaderText = "Nom";
             new frmToExcel().dataGridView2Excel(grille, fichier, "Employes");
             Assert.Equal(new[] { "matricule\tNom", "E001\tBENALI", "E002\tHADDAD" }, File.ReadAllLines(fichier));
+            Assert.ThrowsAny<System.Exception>(() => new frmToExcel().dataGridView2Excel(grille, Path.Combine(fichier + ".absent", "x.xls"), "Employes"));
+            Assert.Equal("fr-FR", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
 
             new frmToExcel().Req2Excel("select matricule, nom from Employe order by matricule", fichier, "Employes");
             Assert.Equal(new[] { "matricule\tnom", "E001\tBENALI", "E002\tHADDAD", "E003\tMEZIANE" }, File.ReadAllLines(fichier));

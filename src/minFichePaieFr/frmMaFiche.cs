@@ -129,8 +129,9 @@ namespace SPaie.minFichePaieFr
 
 
         /// <summary>
-        /// Keeps idEmploye_Rubrique on the selected row for Modifier and Supprimer. Read errors are
-        /// logged, not shown.
+        /// Keeps idEmploye_Rubrique on the selected row for Modifier and Supprimer. An automatic
+        /// row holds a rubrique id in that column, so it leaves idEmploye_Rubrique empty. Read
+        /// errors are logged, not shown.
         /// </summary>
         private void DGRubEmpl_CurrentCellChanged(object sender, EventArgs e)
         {
@@ -139,6 +140,7 @@ namespace SPaie.minFichePaieFr
                 try
                 {
                     idEmploye_Rubrique = DGRubEmpl["idEmploye_Rubrique", DGRubEmpl.CurrentRow.Index].Value.ToString();
+                    if (DGRubEmpl["idtypeInsert", DGRubEmpl.CurrentRow.Index].Value.ToString() == "A") idEmploye_Rubrique = null;
                 }
                 catch (Exception ex)
                 {
@@ -476,7 +478,7 @@ namespace SPaie.minFichePaieFr
         /// </summary>
         bool isRubriqueExiste(string abrv)
         {
-            for (int i = DGRubEmpl.Rows.Count - 2; i > 0; i--)
+            for (int i = DGRubEmpl.Rows.Count - 2; i >= 0; i--)
             {
                 if (abrv == DGRubEmpl["REF", i].Value.ToString())
                     return true;
@@ -486,14 +488,12 @@ namespace SPaie.minFichePaieFr
 
         /// <summary>
         /// Collects the abbreviations written as {REF} in a Base or Taux formula that have no row
-        /// in the grid. State is reset on every call. Null or empty input leaves isCoherent true
-        /// and listeRubToADD empty.
+        /// in the grid. CheckCoherence resets the state, so the finds of every formula add up.
+        /// Null or empty input changes nothing.
         /// </summary>
         void getListRubriqueAAVerifier(string libR)
         {
             
-            isCoherent = true;
-            listeRubToADD.Clear();
             if (string.IsNullOrEmpty(libR))
                 return;
             strTemp = libR;
@@ -534,12 +534,13 @@ namespace SPaie.minFichePaieFr
 
         public void CheckCoherence()
         {
-
-            for (int i = DGRubEmpl.Rows.Count - 2; i > 0; i--)
+            isCoherent = true;
+            listeRubToADD.Clear();
+            for (int i = DGRubEmpl.Rows.Count - 2; i >= 0; i--)
             {
                 getListRubriqueAAVerifier(DGRubEmpl["Base", i].Value.ToString());
             }
-            for (int i = DGRubEmpl.Rows.Count - 2; i > 0; i--)
+            for (int i = DGRubEmpl.Rows.Count - 2; i >= 0; i--)
             {
                 getListRubriqueAAVerifier(DGRubEmpl["Taux", i].Value.ToString());
             }
