@@ -31,9 +31,7 @@ namespace SPaie
 
         public void dataGridView2Excel(DataGridView dataGridView, string pFullPath_toExport,string nameSheet)
         {
-            object o1;
             DataTable Ltable;
-            o1 = dataGridView.DataSource;
             Ltable = new DataTable();
 
             // Only the first table of a DataSet is exported. Any DataSource type not tested here
@@ -78,14 +76,12 @@ namespace SPaie
                     // DoEvents keeps the window painting during long exports, but it also lets
                     // user input run in the middle of the export while file 1 is still open.
                     Application.DoEvents();
-                    string TextDHG = string.Empty;
                     // Grid columns are looked up by the DataTable column's Caption. A column
                     // without a matching grid column gets no header, and its cells are skipped
                     // below.
                     if (dgv.Columns[C.Caption] != null)
                     {
-                        TextDHG = dgv.Columns[C.Caption].HeaderText;
-                        Text += TextDHG + "\t";
+                        Text += dgv.Columns[C.Caption].HeaderText + "\t";
                         //entêtes
                     }
 
@@ -97,9 +93,7 @@ namespace SPaie
                 foreach (DataColumn C in pDataTable.Columns)
                 {
                     Application.DoEvents();
-                    string TextDH = string.Empty;
-                    TextDH = C.Caption;
-                    Text += TextDH + "\t";
+                    Text += C.Caption + "\t";
                 }
             }
 
@@ -169,11 +163,9 @@ namespace SPaie
                 foreach (DataColumn C in pDataTable.Columns)
                 {
                     Application.DoEvents();
-                    string TextDHG = string.Empty;
                     if (dgExcell.Columns[C.Caption] != null)
                     {
-                        TextDHG = dgExcell.Columns[C.Caption].HeaderText;
-                        Text += TextDHG + "\t";
+                        Text += dgExcell.Columns[C.Caption].HeaderText + "\t";
                         //entêtes
                     }
 
@@ -185,9 +177,7 @@ namespace SPaie
                 foreach (DataColumn C in pDataTable.Columns)
                 {
                     Application.DoEvents();
-                    string TextDH = string.Empty;
-                    TextDH = C.Caption;
-                    Text += TextDH + "\t";
+                    Text += C.Caption + "\t";
                 }
             }
 
@@ -229,10 +219,7 @@ namespace SPaie
 
         private string FormatCell(object cell)
         {
-            string strCell;
-            strCell = Convert.ToString(cell);
-
-            return (strCell);
+            return Convert.ToString(cell);
         }
 
         //********************
