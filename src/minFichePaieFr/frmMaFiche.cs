@@ -394,7 +394,6 @@ namespace SPaie.minFichePaieFr
             Program.D.ds.Tables.Clear();
             Program.D.da.SelectCommand = Program.D.cd;
             Program.D.da.Fill(Program.D.ds);
-            ligne2 = Program.D.ds.Tables[0].NewRow();
             for (int i = 0; i < Program.D.ds.Tables[0].Rows.Count; i++)
             {
                 ligne2 = Program.D.ds.Tables[0].Rows[i];
@@ -408,7 +407,6 @@ namespace SPaie.minFichePaieFr
             Program.D.ds.Tables.Clear();
             Program.D.da.SelectCommand = Program.D.cd;
             Program.D.da.Fill(Program.D.ds);
-            ligne2 = Program.D.ds.Tables[0].NewRow();
             for (int i = 0; i < Program.D.ds.Tables[0].Rows.Count; i++)
             {
                 ligne2 = Program.D.ds.Tables[0].Rows[i];
@@ -517,7 +515,7 @@ namespace SPaie.minFichePaieFr
                     // Each {REF} is replaced by "00" once checked. Replace changes every copy, so
                     // a reference repeated in one formula is checked only once. Example:
                     // "{SB}*{NBJA}/30" finds "{SB}" at 0..3 and becomes "00*{NBJA}/30".
-                    strTemp = strTemp.Replace(strInter, strInter.Replace(strInter, "00"));
+                    strTemp = strTemp.Replace(strInter, "00");
                     //verifier si strinter2 existe 
                     if (!isRubriqueExiste(strinter2))
                     {
