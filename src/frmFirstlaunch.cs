@@ -11,7 +11,7 @@ namespace SPaie
     public partial class frmFirstlaunch : Form
     {
         MySql.Data.MySqlClient.MySqlConnection cn;
-        string result01;
+        string fichierLu;
         string DefaultBDD = "mysql";
         string str1;
         string strCreateDossier;
@@ -264,7 +264,7 @@ namespace SPaie
             bddDemo = "spaiedemo";
             Program.dataBDD = "spaiedemo";
 
-            result01 = "0";
+            fichierLu = "0";
             try
             {
                 if (File.Exists(Program.StartupPathApp + @"\demarage.txt"))
@@ -294,7 +294,7 @@ namespace SPaie
                     // This Dispose covers a full read. The Dispose below covers a read that threw
                     // partway through.
                     SR.Dispose();
-                    result01 = "1";
+                    fichierLu = "1";
 
 
 
@@ -304,7 +304,7 @@ namespace SPaie
             }
             catch (Exception err)
             {
-                result01 = "0";
+                fichierLu = "0";
                 Program.writeLog("erruer demarage 02 : " + err.Message);
             }
 
@@ -330,7 +330,7 @@ namespace SPaie
             // This block runs only when the file is missing or could not be read. It rewrites the
             // file in the same line order. The tenth line, sauvRegulier, is never read back by
             // this method.
-            if (result01 == "0")
+            if (fichierLu == "0")
 
             {
                 try
